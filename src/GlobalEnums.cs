@@ -1,0 +1,5 @@
+namespace GlobalEnums {
+	public enum WaveTypes { Sin, Square, Triangle }
+
+	public enum ActivityState { Open, Closed }
+}

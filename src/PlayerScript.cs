@@ -1,0 +1,10 @@
+using UnityEngine;
+using GlobalEnums;
+
+public class PlayerScript : MonoBehaviour {
+	public WaveTypes currentWaveType;
+
+	public WaveTypes GetCurrentWaveType() {
+		return currentWaveType;
+	}
+}
