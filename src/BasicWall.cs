@@ -31,6 +31,9 @@ public class BasicWall : MonoBehaviour {
 	}
 
 	protected void ChangeActivityState() {
+		if(isPaused) {
+			return;
+		}
 		WaveTypes currWave = GameObject.FindGameObjectWithTag("Player").GetComponent<PlayerScript>().GetCurrentWaveType();
 		if(currWave == waveType) {
 			currentActivityState = ActivityState.Open;

@@ -21,4 +21,20 @@ public class WallTests {
 			}
 		}
 	}
+
+	[Fact]
+	public void PausedWallsHoldTheirState() {
+		Program.SetUp();
+		foreach(BasicWall wall in Program.walls) {
+			Program.player.currentWaveType = wall.waveType;
+			Program.RunFrame();
+			wall.Pause();
+			Program.player.currentWaveType = wall.waveType == WaveTypes.Sin ? WaveTypes.Square : WaveTypes.Sin;
+			Program.RunFrame();
+			AssertOpen(wall, true);
+			wall.UnPause();
+			Program.RunFrame();
+			AssertOpen(wall, false);
+		}
+	}
 }
